@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
 using MobileDataAccess.OfferPA;
-using MobileDataAccess.Muscat;
 using MobileDataAccess.CobolData;
 using System.Web;
 

@@ -1,4 +1,3 @@
-using MobileDataAccess.Models;
 using System.Runtime.Serialization;
 
 

@@ -1,4 +1,3 @@
-using MobileDataAccess.GeneralLibrary.CommonParameters;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -644,7 +643,7 @@ namespace MobileDataAccess.OfferFire
 
             // Arguments are passed by position, so their order must follow SendMailMessage's
             // parameter list.
-            SendMailMessage(strFrom, strToRecepient, strCCRecepient, strBCC, strSubject, strBody, renderedBytes, MailPass, "Fire_Offer.pdf");
+            SendMailMessage(strFrom, strToRecepient, strBCC, strCCRecepient, strSubject, strBody, renderedBytes, MailPass, "Fire_Offer.pdf");
         }
 
         /// <summary>
