@@ -21,7 +21,7 @@ SQL
 }
 
 load_db() {
-  export PGHOST=127.0.0.1 PGPORT=5432 PGUSER=mobile PGPASSWORD=mobile PGDATABASE=mobiledb
+  export PGHOST=127.0.0.1 PGPORT=5432 PGUSER=mobile PGPASSWORD=mobile PGDATABASE=mobiledb PGOPTIONS="-c client_min_messages=warning"
   psql -q -v ON_ERROR_STOP=1 -c 'DROP SCHEMA IF EXISTS dbo CASCADE; CREATE SCHEMA dbo;'
   for f in "$ROOT"/db/*.sql; do
     [ -e "$f" ] || continue
