@@ -1247,7 +1247,7 @@ namespace MobileDataAccess
             string Cc = "";
             string Pass = ConfigurationManager.AppSettings["EmailPass"];
 
-            SendMailMessage(From, To, Cc, Bcc, subject, Body, Final, Pass, "Medical_Offer.pdf");
+            SendMailMessage(From, To, Bcc, Cc, subject, Body, Final, Pass, "Medical_Offer.pdf");
         }
 
 
@@ -1423,7 +1423,7 @@ namespace MobileDataAccess
             string Cc = "";
             string Pass = ConfigurationManager.AppSettings["EmailPass"];
 
-            SendMailMessage(From, To, Cc, Bcc, subject, Body, Final, Pass, "Ajial_Offer.pdf");
+            SendMailMessage(From, To, Bcc, Cc, subject, Body, Final, Pass, "Ajial_Offer.pdf");
         }
 
         public static void SendMailMessage(string from, string recepient, string bcc, string cc, string subject, string body, byte[] renderedBytes, string MailPass, string PDFName)
@@ -1971,7 +1971,7 @@ namespace MobileDataAccess
             
             renderedBytes = Localreport.Render(RenderedFormat, deviceInfo, out mimeType, out encoding, out extension, out streamids, out warnings);
 
-            SendMailMessage(From, To, Cc, Bcc, subject, Body, renderedBytes, Pass, "Marine_Offer.pdf");
+            SendMailMessage(From, To, Bcc, Cc, subject, Body, renderedBytes, Pass, "Marine_Offer.pdf");
         }
         public static void SendMailMessageWithoutAttach(string from, string recepient, string bcc, string cc, string subject, string body, string FilePath)
         {
