@@ -88,7 +88,7 @@ namespace MobileDataAccess.HospitalDetails
     		/// This fetches one region's hospitals by calling the procedure directly; the
     		/// DetailsHospital argument must not be null, because its HospitalRegionID is read.
     		/// </summary>
-    		public IEnumerable<THospitalRegionDetailsID> LoadTHospitalRegionDetailsID(THospitalRegion DetailsHospital)
+    		public IEnumerable<THospitalRegionDetailsID> LoadTHospitalRegionDetailsIDs(THospitalRegion DetailsHospital)
     		{
 
     			// The procedure's result can be enumerated only once, so callers that walk it
