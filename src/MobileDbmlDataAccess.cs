@@ -72,7 +72,7 @@ namespace MobileDataAccess
 
             if (Result != null && Result.PASSWORD != "")
             {
-                string Key = "<RSA_PRIVATE_KEY_XML>";
+                string Key = ConfigurationManager.AppSettings["RSA_PRIVATE_KEY_XML"];
 
 
                 Crypto.Crypto o_C = new Crypto.Crypto();
@@ -143,7 +143,7 @@ namespace MobileDataAccess
 
             if (Result != null && Result.PASSWORD != "")
             {
-                string Key = "<RSA_PRIVATE_KEY_XML>";
+                string Key = ConfigurationManager.AppSettings["RSA_PRIVATE_KEY_XML"];
 
 
                 Crypto.Crypto o_C = new Crypto.Crypto();
@@ -1579,9 +1579,9 @@ namespace MobileDataAccess
         public static void Update_ResetPassword(Params_Get_ForgetPasswordInfo UserObject)
         {
             Crypto.Crypto o_C = new Crypto.Crypto();
-            string Key = "<RSA_PUBLIC_KEY_XML>";
+            string Key = ConfigurationManager.AppSettings["RSA_PUBLIC_KEY_XML"];
 
-            string Key1 = "<RSA_PRIVATE_KEY_XML>";
+            string Key1 = ConfigurationManager.AppSettings["RSA_PRIVATE_KEY_XML"];
 
             string Password = "";
             byte[] RandomBytes = new byte[9];
