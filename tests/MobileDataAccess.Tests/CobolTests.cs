@@ -46,11 +46,6 @@ INSERT INTO dbo.""TBL_COBOL_COVERAGES"" (""COBOL_COVERAGES_ID"", ""COVERDESC"", 
 VALUES ({0}1, 'Third party', 50, {0}1), ({0}2, 'Theft', 20, {0}1) ON CONFLICT DO NOTHING;", 84000 + n));
         }
 
-        private static IEnumerable<object> Children(object entity, string member)
-        {
-            return ((IEnumerable)entity.GetType().GetProperty(member, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(entity)).Cast<object>();
-        }
-
         [Fact]
         public void StatementOfAccountWithSummaries()
         {
@@ -180,8 +175,8 @@ VALUES (84071, 84007, 2024, 5, 1234.5, 2000) ON CONFLICT DO NOTHING;");
                 List<TBL_COBOL_POLICy_DueDates> due = PolicyCoverageDataAccess.GetDueDatesPolicies(3, 2025, "A8", 84008, "Agent");
                 Assert.Equal(new[] { 840081, 840082 }, due.Select(p => p.COBOL_POLICIES_ID));
                 Assert.Equal(1, due[0].CanBeRenewed);
-                Assert.Equal(new[] { "Third party", "Theft" }, Children(due[0], "TBL_COBOL_COVERAGEs").Select(c => ((TBL_COBOL_COVERAGE)c).COVERDESC));
-                Assert.Empty(Children(due[1], "TBL_COBOL_COVERAGEs"));
+                Assert.Equal(new[] { "Third party", "Theft" }, Db.Children(due[0], "TBL_COBOL_COVERAGEs").Select(c => ((TBL_COBOL_COVERAGE)c).COVERDESC));
+                Assert.Empty(Db.Children(due[1], "TBL_COBOL_COVERAGEs"));
             });
         }
 

@@ -15,11 +15,6 @@ namespace MobileDataAccess.Tests
     // association members (sent on by the data contract), read here by reflection.
     public class DetailsTests
     {
-        private static List<object> Children(object entity, string member)
-        {
-            return ((IEnumerable)entity.GetType().GetProperty(member, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(entity)).Cast<object>().ToList();
-        }
-
         [Fact]
         public void ExpertsByRegion()
         {
@@ -30,8 +25,8 @@ INSERT INTO dbo.""TExpertRegionDetails"" VALUES (85001, 85001, 'Expert A', '0111
                 string log;
                 List<TExpertRegion> regions = ExpertDetailsDataAccess.GetExpertListCriteria(out log);
                 Assert.Equal(new[] { "Expert A", "Expert B" },
-                    Children(regions.Single(r => r.ExpertRegionID == 85001), "TExpertRegionDetails").Select(e => ((ExpertDetails.TExpertRegionDetail)e).ExpertName));
-                Assert.Empty(Children(regions.Single(r => r.ExpertRegionID == 85002), "TExpertRegionDetails"));
+                    Db.Children(regions.Single(r => r.ExpertRegionID == 85001), "TExpertRegionDetails").Select(e => ((ExpertDetails.TExpertRegionDetail)e).ExpertName));
+                Assert.Empty(Db.Children(regions.Single(r => r.ExpertRegionID == 85002), "TExpertRegionDetails"));
                 Assert.Contains("proc_TExpertRegionDetailsByExpertRegionID", log);
             });
         }
@@ -47,7 +42,7 @@ VALUES (85011, 85011, 'Hospital A', '01111111'), (85012, 85011, 'Hospital B', '0
                 string log;
                 THospitalRegion region = HospitalDetailsDataAccess.GetHospitalListCriteria(out log).Single(r => r.HospitalRegionID == 85011);
                 Assert.Equal(new[] { "Hospital A", "Hospital B" },
-                    Children(region, "THospitalRegionDetailsIDs").Select(h => ((THospitalRegionDetailsID)h).HospitalName_EN));
+                    Db.Children(region, "THospitalRegionDetailsIDs").Select(h => ((THospitalRegionDetailsID)h).HospitalName_EN));
                 Assert.Contains("proc_THospitalRegionDetailsByHospitalRegionID", log);
             });
         }
@@ -64,7 +59,7 @@ VALUES (85021, 85021, '50000', 'Third party'), (85022, 85021, '10000', 'Theft') 
                 string log;
                 TPlansH plan = PLansHDetailsDataAccess.GetPlansHFromBodyType(85021, "MO", out log).Single();
                 Assert.Equal((byte)75, plan.MaxAgeAllowed);
-                Assert.Equal(new[] { "Third party", "Theft" }, Children(plan, "TPlanCovers").Select(c => ((TPlanCover)c).CoverDes));
+                Assert.Equal(new[] { "Third party", "Theft" }, Db.Children(plan, "TPlanCovers").Select(c => ((TPlanCover)c).CoverDes));
 
                 List<TPlansH> xpat = PLansHDetailsDataAccess.GetXPLATPlansHUserCriteria("M", (DateTime.Now.Year - 30).ToString(), out log);
                 Assert.Contains(xpat, p => p.pkPlansHID == 85022 && p.Active == 1);
@@ -82,7 +77,7 @@ VALUES (85031, 85031, 'Third party', 'tpl.html'), (85032, 85031, 'All risks', 'a
             {
                 string log;
                 TProduct product = ProductsDetailsDataAccess.GetProdutsListCriteria(out log).Single(p => p.pkProductsID == 85031);
-                Assert.Equal(new[] { "tpl.html", "allrisk.html" }, Children(product, "TProductsDetails").Select(d => ((TProductsDetail)d).TargetPage));
+                Assert.Equal(new[] { "tpl.html", "allrisk.html" }, Db.Children(product, "TProductsDetails").Select(d => ((TProductsDetail)d).TargetPage));
             });
         }
     }

@@ -1,7 +1,10 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -48,6 +51,12 @@ namespace MobileDataAccess.Tests
         public static void Exec(string sql)
         {
             Scalar(sql);
+        }
+
+        /// <summary>The rows of an entity's internal association member (the child rows its loader fetched).</summary>
+        public static List<object> Children(object entity, string member)
+        {
+            return ((IEnumerable)entity.GetType().GetProperty(member, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(entity)).Cast<object>().ToList();
         }
     }
 
