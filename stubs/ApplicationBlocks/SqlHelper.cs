@@ -6,33 +6,23 @@ using System.Data.SqlClient;
 
 namespace Microsoft.ApplicationBlocks.Data
 {
-    public sealed class SqlHelper
+    public static class SqlHelper
     {
-        private SqlHelper() { }
-
-        // Runs the stored procedure spName on connection and returns its result sets.
+        // Runs the stored procedure spName on connection with those parameters and returns its result sets.
         public static DataSet ExecuteDataset(SqlConnection connection, string spName, SqlParameter[] commandParameters)
         {
-            bool mustCloseConnection = connection.State != ConnectionState.Open;
-            if (mustCloseConnection) connection.Open();
-
-            SqlCommand cmd = new SqlCommand(spName, connection);
-            cmd.CommandType = CommandType.StoredProcedure;
-            foreach (SqlParameter p in commandParameters)
+            SqlCommand command = new SqlCommand(spName, connection);
+            command.CommandType = CommandType.StoredProcedure;
+            foreach (SqlParameter parameter in commandParameters)
             {
-                if (p.Value == null) p.Value = DBNull.Value;
-                cmd.Parameters.Add(p);
+                if (parameter.Value == null) parameter.Value = DBNull.Value;
+                command.Parameters.Add(parameter);
             }
-
-            DataSet ds = new DataSet();
-            using (SqlDataAdapter da = new SqlDataAdapter(cmd))
-            {
-                da.Fill(ds);
-            }
-            // Detach the parameters so the caller can pass the same array again.
-            cmd.Parameters.Clear();
-            if (mustCloseConnection) connection.Close();
-            return ds;
+            DataSet result = new DataSet();
+            new SqlDataAdapter(command).Fill(result);
+            // The callers pass the same array again: detach the parameters from this command.
+            command.Parameters.Clear();
+            return result;
         }
     }
 }

@@ -7,7 +7,6 @@ using System.Collections.Specialized;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Runtime.Serialization;
 using System.Xml.Linq;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
@@ -158,10 +157,6 @@ namespace Microsoft.Reporting.WebForms
     public sealed class LocalProcessingException : Exception
     {
         public LocalProcessingException(string message, Exception innerException) : base(message, innerException)
-        {
-        }
-
-        private LocalProcessingException(SerializationInfo info, StreamingContext context) : base(info, context)
         {
         }
     }
