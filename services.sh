@@ -1,6 +1,7 @@
 #!/usr/bin/env bash
-# Starts what the jobs need on this machine: PostgreSQL with db/ loaded, the SQL Server stand-in on 127.0.0.1:1433
-# and the mail sink on 127.0.0.1:25. Run as root from anywhere; safe to run again (db/ is loaded anew each time).
+# Starts what the jobs need on this machine: the offers' sharing folder, PostgreSQL with db/ loaded, the SQL Server
+# stand-in on 127.0.0.1:1433 and the mail sink on 127.0.0.1:25. Run as root from anywhere; safe to run again (db/ is
+# loaded anew each time).
 set -euo pipefail
 ROOT=$(cd "$(dirname "$0")" && pwd)
 MAILDIR=${MAILDIR:-/tmp/mobile-maildir}
@@ -81,6 +82,12 @@ EXT
   (exec 3<>/dev/tcp/127.0.0.1/25) 2>/dev/null || { echo "mail sink not listening, see $d/sink.log" >&2; return 1; }
 }
 
+make_folders() {
+  # the sharing folder of the offer PDFs that web/Web.config names
+  mkdir -p "$(sed -n 's/.*key="SharingPathMobileOffers" value="\([^"]*\)".*/\1/p' "$ROOT/web/Web.config")"
+}
+
+make_folders
 start_postgres
 load_db
 start_standin

@@ -26,24 +26,28 @@ namespace MobileDataAccess.Tests
         // Statement lines of account 84000+n: USD debit 100 and credit 40 in January 2024 (and 10 brought forward), LBP 5000.
         private static void Statement(int n, bool lbp)
         {
-            Db.Exec(string.Format(@"INSERT INTO dbo.""TBL_COBOL_ACCOUNTING"" (""COBOL_ACCOUNTING_ID"", ""ACCOUNTNUMBER"", ""CURRENCY"",
+            Db.Exec(@"INSERT INTO dbo.""TBL_COBOL_ACCOUNTING"" (""COBOL_ACCOUNTING_ID"", ""ACCOUNTNUMBER"", ""CURRENCY"",
   ""ACCOUNTINGDATE"", ""REFERENCETYPE"", ""REFERENCENUMBER"", ""DESCRIPTION"", ""DEBIT-CREDIT"", ""AMOUNTINCURRENCY"", ""POLICY_CODE"", ""POLICY_NO"", ""ENDORSEMENT"")
-VALUES ({0}1, '{0}', 'USD', '5/1/2024', 'INV', 1, 'Premium', 'D', 100, 'MO', 7, 0), ({0}2, '{0}', 'USD', '6/1/2024', 'PAY', 2, 'Payment', 'C', 40, NULL, NULL, NULL),
-  ({0}3, '{0}', 'USD', '5/12/2023', 'INV', 3, 'Old premium', 'D', 10, 'MO', 6, 0) {1} ON CONFLICT DO NOTHING;",
-                84000 + n, lbp ? string.Format(", ({0}4, '{0}', 'LBP', '7/1/2024', 'INV', 4, 'Premium', 'D', 5000, 'FI', 8, 0)", 84000 + n) : ""));
+VALUES (:account * 10 + 1, :'account', 'USD', '5/1/2024', 'INV', 1, 'Premium', 'D', 100, 'MO', 7, 0), (:account * 10 + 2, :'account', 'USD', '6/1/2024', 'PAY', 2, 'Payment', 'C', 40, NULL, NULL, NULL),
+  (:account * 10 + 3, :'account', 'USD', '5/12/2023', 'INV', 3, 'Old premium', 'D', 10, 'MO', 6, 0) ON CONFLICT DO NOTHING;
+INSERT INTO dbo.""TBL_COBOL_ACCOUNTING"" (""COBOL_ACCOUNTING_ID"", ""ACCOUNTNUMBER"", ""CURRENCY"",
+  ""ACCOUNTINGDATE"", ""REFERENCETYPE"", ""REFERENCENUMBER"", ""DESCRIPTION"", ""DEBIT-CREDIT"", ""AMOUNTINCURRENCY"", ""POLICY_CODE"", ""POLICY_NO"", ""ENDORSEMENT"")
+SELECT :account * 10 + 4, :'account', 'LBP', '7/1/2024', 'INV', 4, 'Premium', 'D', 5000, 'FI', 8, 0 WHERE :lbp ON CONFLICT DO NOTHING;",
+                new { account = 84000 + n, lbp });
         }
 
         // Policies of broker 84000+n issued in February 2024, expiring in March 2025, the first with two coverages.
         private static void Policies(int n)
         {
-            Db.Exec(string.Format(@"INSERT INTO dbo.""TBL_COBOL_INSURED"" (""COBOL_INSURED_ID"", ""INSUREDCODE"", ""INSUREDCODE2"", ""FIRSTNAME"", ""LASTNAME"")
-VALUES ({0}, 'I{0}', 'A', 'Rami', 'Haddad') ON CONFLICT DO NOTHING;
+            Db.Exec(@"INSERT INTO dbo.""TBL_COBOL_INSURED"" (""COBOL_INSURED_ID"", ""INSUREDCODE"", ""INSUREDCODE2"", ""FIRSTNAME"", ""LASTNAME"")
+VALUES (:broker, 'I' || :'broker', 'A', 'Rami', 'Haddad') ON CONFLICT DO NOTHING;
 INSERT INTO dbo.""TBL_COBOL_POLICIES"" (""COBOL_POLICIES_ID"", ""POLICY_CODE"", ""POLICY_NO"", ""ENDORSEMENT"", ""ISSUINGDATE"", ""BROKERCODE"", ""POLICYTYPE"",
   ""INSUREDCODE"", ""INSUREDCODE2"", ""EXPIRYDATE"", ""CURRENCY"", ""NETPREMIUM"", ""TOTALPREMIUM"", ""COMMISSIONAMOUNT"")
-VALUES ({0}1, 'MO', {0}, 0, '3/2/2024', '{0}', 'Motor', 'I{0}', 'A', '2/3/2025', 'USD', 100, 120, 10),
-  ({0}2, 'FI', {0}, 0, '4/2/2024', '{0}', 'Fire', NULL, NULL, '9/3/2025', 'USD', 200, 230, 20) ON CONFLICT DO NOTHING;
+VALUES (:broker * 10 + 1, 'MO', :broker, 0, '3/2/2024', :'broker', 'Motor', 'I' || :'broker', 'A', '2/3/2025', 'USD', 100, 120, 10),
+  (:broker * 10 + 2, 'FI', :broker, 0, '4/2/2024', :'broker', 'Fire', NULL, NULL, '9/3/2025', 'USD', 200, 230, 20) ON CONFLICT DO NOTHING;
 INSERT INTO dbo.""TBL_COBOL_COVERAGES"" (""COBOL_COVERAGES_ID"", ""COVERDESC"", ""PREMIUM"", ""COBOL_POLICIES_ID"")
-VALUES ({0}1, 'Third party', 50, {0}1), ({0}2, 'Theft', 20, {0}1) ON CONFLICT DO NOTHING;", 84000 + n));
+VALUES (:broker * 10 + 1, 'Third party', 50, :broker * 10 + 1), (:broker * 10 + 2, 'Theft', 20, :broker * 10 + 1) ON CONFLICT DO NOTHING;",
+                new { broker = 84000 + n });
         }
 
         [Fact]
@@ -170,10 +174,12 @@ VALUES (84071, 84007, 2024, 5, 1234.5, 2000) ON CONFLICT DO NOTHING;");
         public void DueDatesPoliciesComeWithTheirCoverages()
         {
             Policies(8);
+            Db.Exec(@"UPDATE dbo.""TBL_COBOL_POLICIES"" SET ""CLAIMAMOUNTUSD"" = 1500 WHERE ""COBOL_POLICIES_ID"" = 840081;");
             Host.Run(() =>
             {
                 List<TBL_COBOL_POLICy_DueDates> due = PolicyCoverageDataAccess.GetDueDatesPolicies(3, 2025, "A8", 84008, "Agent");
                 Assert.Equal(new[] { 840081, 840082 }, due.Select(p => p.COBOL_POLICIES_ID));
+                Assert.Equal(new[] { "1500.00|0.00", "0.00|0.00" }, due.Select(p => p.ClaimAmountUSD + "|" + p.ClaimAmountLL));
                 Assert.Equal(1, due[0].CanBeRenewed);
                 Assert.Equal(new[] { "Third party", "Theft" }, Db.Children(due[0], "TBL_COBOL_COVERAGEs").Select(c => ((TBL_COBOL_COVERAGE)c).COVERDESC));
                 Assert.Empty(Db.Children(due[1], "TBL_COBOL_COVERAGEs"));

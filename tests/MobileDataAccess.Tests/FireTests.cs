@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Configuration;
 using System.IO;
 using System.Linq;
 using MobileDataAccess.OfferFire;
@@ -90,12 +89,11 @@ INSERT INTO dbo.""TBL_OFFER_LM7COVERPREMIUMDESC"" (""OFFER_LM7COVERPREMIUMDESC_I
         {
             Host.Run(() => SaveOffer(true, "fire81004@client.example"));
             string id = AssertSaved("fire81004@client.example");
-            Assert.True(Mail.Pages(File.ReadAllBytes("/tmp/mobile-sharing/FireOffer_" + id + ".pdf")) > 0);
+            Assert.True(Mail.Pages(File.ReadAllBytes(Host.Setting("SharingPathMobileOffers") + "FireOffer_" + id + ".pdf")) > 0);
         }
 
         private static void SaveOffer(bool share, string insuredMail)
         {
-            Directory.CreateDirectory(ConfigurationManager.AppSettings["SharingPathMobileOffers"]);
             TBL_OFFER_LM7OFFERDATA offer = new TBL_OFFER_LM7OFFERDATA { OfferCode = "F7", InsuredName = "Fire Client", InsuredMail = insuredMail, OFFER_INSURANCECLASSES_ID = 81001, OfferDate = "1/2/2025", OfferPeriod = "12 months" };
             // The report takes IsEarthQuake from the cover with code 28.
             List<TBL_OFFER_LM7COVERDATA> covers = new List<TBL_OFFER_LM7COVERDATA> { new TBL_OFFER_LM7COVERDATA { OFFER_LM7COVERS_ID = 28, CoverDesc_EN = "Earthquake", IsRequired = true, LM7Grid = true, CalculatedPrem = 12.5m } };
@@ -113,11 +111,11 @@ INSERT INTO dbo.""TBL_OFFER_LM7COVERPREMIUMDESC"" (""OFFER_LM7COVERPREMIUMDESC_I
         // The newest offer for that insured, with each child row saved under its id; returns the id.
         private static string AssertSaved(string insuredMail)
         {
-            string id = Db.Scalar(@"SELECT max(""OFFER_LM7OFFERDATA_ID"") FROM dbo.""TBL_OFFER_LM7OFFERDATA"" WHERE ""InsuredMail"" = '" + insuredMail + "'");
-            Assert.Equal("28 50 40|F7", Db.Scalar(@"SELECT string_agg(""OFFER_LM7COVERS_ID""::text, ' ' ORDER BY ""OFFER_LM7COVERDATA_ID"") || '|' || max(""OfferCode"") FROM dbo.""TBL_OFFER_LM7COVERDATA"" WHERE ""OFFER_LM7OFFERDATA_ID"" = " + id));
-            Assert.Equal("81002|100.0000|5000", Db.Scalar(@"SELECT (SELECT max(""OFFER_FIRECLAUSES_ID"") FROM dbo.""TBL_OFFER_DATACLAUSES"" WHERE ""OFFER_LM7OFFERDATA_ID"" = " + id + @")
- || '|' || (SELECT max(""Premium"") FROM dbo.""TBL_OFFER_LM7COVERPREMIUM"" WHERE ""OFFER_LM7OFFERDATA_ID"" = " + id + @")
- || '|' || (SELECT max(""DEFAULT_AMOUNT"") FROM dbo.""TBL_FIRECOVERS_SUB_CATEGORIES_DATA"" WHERE ""OFFER_LM7OFFERDATA_ID"" = " + id + ")"));
+            string id = Db.Scalar(@"SELECT max(""OFFER_LM7OFFERDATA_ID"") FROM dbo.""TBL_OFFER_LM7OFFERDATA"" WHERE ""InsuredMail"" = :'mail'", new { mail = insuredMail });
+            Assert.Equal("28 50 40|F7", Db.Scalar(@"SELECT string_agg(""OFFER_LM7COVERS_ID""::text, ' ' ORDER BY ""OFFER_LM7COVERDATA_ID"") || '|' || max(""OfferCode"") FROM dbo.""TBL_OFFER_LM7COVERDATA"" WHERE ""OFFER_LM7OFFERDATA_ID"" = :id", new { id }));
+            Assert.Equal("81002|100.0000|5000", Db.Scalar(@"SELECT (SELECT max(""OFFER_FIRECLAUSES_ID"") FROM dbo.""TBL_OFFER_DATACLAUSES"" WHERE ""OFFER_LM7OFFERDATA_ID"" = :id)
+ || '|' || (SELECT max(""Premium"") FROM dbo.""TBL_OFFER_LM7COVERPREMIUM"" WHERE ""OFFER_LM7OFFERDATA_ID"" = :id)
+ || '|' || (SELECT max(""DEFAULT_AMOUNT"") FROM dbo.""TBL_FIRECOVERS_SUB_CATEGORIES_DATA"" WHERE ""OFFER_LM7OFFERDATA_ID"" = :id)", new { id }));
             return id;
         }
     }

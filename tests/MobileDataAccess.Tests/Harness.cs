@@ -2,11 +2,13 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
+using System.Xml.Linq;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -20,14 +22,28 @@ namespace MobileDataAccess.Tests
         {
             MobileDataAccess.Example.Host.Run(body);
         }
+
+        /// <summary>An appSettings value of web/Web.config.</summary>
+        public static string Setting(string key)
+        {
+            return XDocument.Load(Path.Combine(MobileDataAccess.Example.Host.WebRoot(), "Web.config")).Descendants("add")
+                .First(e => (string)e.Attribute("key") == key).Attribute("value").Value;
+        }
     }
 
     /// <summary>psql against the database behind the SQL Server stand-in: the tests' own rows and checks.</summary>
     public static class Db
     {
-        public static string Scalar(string sql)
+        /// <summary>Each property of values is a psql variable: written :'name' in the SQL for a literal, :"name" for a name, :name for a number.</summary>
+        public static string Scalar(string sql, object values = null)
         {
-            ProcessStartInfo psi = new ProcessStartInfo("psql", "-h 127.0.0.1 -U mobile -d mobiledb -v ON_ERROR_STOP=1 -qAt -f -");
+            StringBuilder arguments = new StringBuilder("-h 127.0.0.1 -U mobile -d mobiledb -v ON_ERROR_STOP=1 -qAt -f -");
+            foreach (PropertyInfo property in values == null ? new PropertyInfo[0] : values.GetType().GetProperties())
+            {
+                string value = Convert.ToString(property.GetValue(values), CultureInfo.InvariantCulture);
+                arguments.Append(" -v \"" + property.Name + "=" + value.Replace("\\", "\\\\").Replace("\"", "\\\"") + "\"");
+            }
+            ProcessStartInfo psi = new ProcessStartInfo("psql", arguments.ToString());
             psi.EnvironmentVariables["PGPASSWORD"] = "mobile";
             psi.UseShellExecute = false;
             psi.RedirectStandardInput = true;
@@ -48,9 +64,9 @@ namespace MobileDataAccess.Tests
             }
         }
 
-        public static void Exec(string sql)
+        public static void Exec(string sql, object values = null)
         {
-            Scalar(sql);
+            Scalar(sql, values);
         }
 
         /// <summary>The rows of an entity's internal association member (the child rows its loader fetched).</summary>

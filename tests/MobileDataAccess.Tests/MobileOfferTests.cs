@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
-using System.Xml.Linq;
 using Xunit;
 
 namespace MobileDataAccess.Tests
@@ -11,18 +10,12 @@ namespace MobileDataAccess.Tests
     /// <summary>Jobs M2 M3 M8 M9 M20 M21 M24: logins, offers saved and mailed or shared, password reset. Ids 8000-8099.</summary>
     public class MobileOfferTests
     {
-        private static string Setting(string key)
-        {
-            return XDocument.Load(Path.Combine(MobileDataAccess.Example.Host.WebRoot(), "Web.config")).Descendants("add")
-                .First(e => (string)e.Attribute("key") == key).Attribute("value").Value;
-        }
-
         private static void AddUser(int id, string username, string password, string email)
         {
             Db.Exec("INSERT INTO dbo.\"TBL_USER\" (\"USER_ID\", \"BROKERCODE\", \"AGENTCODE\", \"AGENTS_NAME\", \"LANG\", \"EMAIL\", " +
                 "\"OWNER_ID\", \"USERNAME\", \"PASSWORD\", \"PASSWORD_EXPIRY_DATE\", \"IS_ACTIVE\", \"USER_TYPE_CODE\", \"ENTRY_DATE\") " +
-                "VALUES (" + id + ", '3', '1', 'Agent', 'EN', '" + email + "', 1, '" + username + "', '" + password +
-                "', '', true, 'B', '') ON CONFLICT DO NOTHING");
+                "VALUES (:id, '3', '1', 'Agent', 'EN', :'email', 1, :'username', :'password', '', true, 'B', '') ON CONFLICT DO NOTHING",
+                new { id, email, username, password });
         }
 
         // One more mail to the customer; each: no visible Cc, the internal copy a (Bcc) recipient, the PDF attached.
@@ -40,7 +33,7 @@ namespace MobileDataAccess.Tests
 
         private static string LastId(string table, string key, string email)
         {
-            return Db.Scalar("SELECT max(\"" + key + "\") FROM dbo.\"" + table + "\" WHERE \"Email\" = '" + email + "'");
+            return Db.Scalar("SELECT max(:\"key\") FROM dbo.:\"table\" WHERE \"Email\" = :'email'", new { key, table, email });
         }
 
         private static TBL_OFFER_MEDICALOFFER MedicalOffer(string code, string email)
@@ -68,8 +61,8 @@ namespace MobileDataAccess.Tests
         private static string SavedMembers(string email)
         {
             return Db.Scalar("SELECT string_agg(concat_ws(' ', d.\"MEMBER_BIRTHDATE\", d.\"NbPersons\", d.\"OFFER_MEDICALPROGCODE_ID\", d.\"Class\", d.\"Cnss\"), ',' " +
-                "ORDER BY d.\"MEMBER_BIRTHDATE\") FROM dbo.\"TBL_OFFER_MEDICALOFFER_DETAILS\" d WHERE d.\"OFFER_MEDICALOFFER_ID\" = " +
-                LastId("TBL_OFFER_MEDICALOFFER", "OFFER_MEDICALOFFER_ID", email));
+                "ORDER BY d.\"MEMBER_BIRTHDATE\") FROM dbo.\"TBL_OFFER_MEDICALOFFER_DETAILS\" d WHERE d.\"OFFER_MEDICALOFFER_ID\" = :id",
+                new { id = LastId("TBL_OFFER_MEDICALOFFER", "OFFER_MEDICALOFFER_ID", email) });
         }
 
         [Fact]
@@ -90,12 +83,11 @@ namespace MobileDataAccess.Tests
         public void MedicalOfferIsSavedAndSharedAsPdf()
         {
             AddProgramme();
-            Directory.CreateDirectory(Setting("SharingPathMobileOffers"));
             Host.Run(() => MobileDbmlDataAccess.Edit_MedicalSharing(MedicalOffer("NM", "m9@customer.example"), Members()));
 
             Assert.Equal("1980 2 8008 A N,1985 2 8008 A N", SavedMembers("m9@customer.example"));
             string id = LastId("TBL_OFFER_MEDICALOFFER", "OFFER_MEDICALOFFER_ID", "m9@customer.example");
-            Assert.Equal(2, Mail.Pages(File.ReadAllBytes(Setting("SharingPathMobileOffers") + "MedicalOffer_" + id + ".pdf")));
+            Assert.Equal(2, Mail.Pages(File.ReadAllBytes(Host.Setting("SharingPathMobileOffers") + "MedicalOffer_" + id + ".pdf")));
         }
 
         private static TBL_OFFER MarineOffer()
@@ -127,7 +119,7 @@ namespace MobileDataAccess.Tests
         private static string SavedMarineOffer(string email)
         {
             return Db.Scalar("SELECT max(o.\"OFFERS_ID\") FROM dbo.\"TBL_INSURED\" i JOIN dbo.\"TBL_OFFERS\" o ON o.\"INSURED_ID\" = i.\"INSURED_ID\" " +
-                "JOIN dbo.\"TBL_OFFERS_MARINE\" m ON m.\"OFFERS_ID\" = o.\"OFFERS_ID\" AND m.\"VESSELNAME\" = 'Vessel 8020' WHERE i.\"EMAIL\" = '" + email + "'");
+                "JOIN dbo.\"TBL_OFFERS_MARINE\" m ON m.\"OFFERS_ID\" = o.\"OFFERS_ID\" AND m.\"VESSELNAME\" = 'Vessel 8020' WHERE i.\"EMAIL\" = :'email'", new { email });
         }
 
         [Fact]
@@ -145,11 +137,10 @@ namespace MobileDataAccess.Tests
         public void MarineOfferIsSavedAndSharedAsPdf()
         {
             AddCover();
-            Directory.CreateDirectory(Setting("SharingPathMobileOffers"));
             Host.Run(() => MobileDbmlDataAccess.Edit_MarineOfferSharing(MarineOffer(), Insured("m21@customer.example"), Marine()));
 
             string id = SavedMarineOffer("m21@customer.example");
-            Assert.Equal(1, Mail.Pages(File.ReadAllBytes(Setting("SharingPathMobileOffers") + "MarineOffer_" + id + ".pdf")));
+            Assert.Equal(1, Mail.Pages(File.ReadAllBytes(Host.Setting("SharingPathMobileOffers") + "MarineOffer_" + id + ".pdf")));
         }
 
         [Fact]
@@ -160,7 +151,7 @@ namespace MobileDataAccess.Tests
                 USER_ID = 8024, Username = "m24user", Email = "m24@customer.example" }));
 
             string stored = Db.Scalar("SELECT \"PASSWORD\" FROM dbo.\"TBL_USER\" WHERE \"USER_ID\" = 8024");
-            string password = new Crypto.Crypto().Decrypt(stored, Setting("RSA_PRIVATE_KEY_XML"));
+            string password = new Crypto.Crypto().Decrypt(stored, Host.Setting("RSA_PRIVATE_KEY_XML"));
             Assert.EndsWith("@#." + DateTime.Now.Year, password);
             Assert.Contains(Mail.To("m24@customer.example"), mail => Decoded(mail).Contains("Your new Password is: " + password));
         }
@@ -175,7 +166,7 @@ namespace MobileDataAccess.Tests
         [Fact]
         public void UserLoginChecksTheEncryptedPassword()
         {
-            AddUser(8002, "m2user", new Crypto.Crypto().Encrypt("Right-8002", Setting("RSA_PRIVATE_KEY_XML")), "m2@customer.example");
+            AddUser(8002, "m2user", new Crypto.Crypto().Encrypt("Right-8002", Host.Setting("RSA_PRIVATE_KEY_XML")), "m2@customer.example");
             Host.Run(() =>
             {
                 string log;

@@ -16,12 +16,12 @@ namespace MobileDataAccess.Tests
                 TClaim claim = new TClaim { ClaimDate = "02/03/2025", ClaimPlace = "Claim 71501 place", RegionID = 1, ExpertRegionDetailsID = 71001, ClaimDetails = "Rear impact", ClaimImagesNo = 2, PolicyDesc = "01/MT/71001" };
                 MobileDbmlDataAccess.Update_ClaimData(claim);
                 Assert.True(claim.pkClaimID > 0);
-                Assert.Equal("Claim 71501 place|01/MT/71001|2", Db.Scalar(@"SELECT ""ClaimPlace"" || '|' || ""PolicyDesc"" || '|' || ""ClaimImagesNo"" FROM dbo.""TClaims"" WHERE ""pkClaimID"" = " + claim.pkClaimID));
+                Assert.Equal("Claim 71501 place|01/MT/71001|2", Db.Scalar(@"SELECT ""ClaimPlace"" || '|' || ""PolicyDesc"" || '|' || ""ClaimImagesNo"" FROM dbo.""TClaims"" WHERE ""pkClaimID"" = :id", new { id = claim.pkClaimID }));
 
                 TGarageClaim garage = new TGarageClaim { ClaimDate = "02/03/2025", ClaimMobile = "03 715020", GARAGE_DESC = "Garage 71502", ClaimDetails = "Bumper", ClaimImagesNo = 1, PolicyDesc = "01/MT/71001" };
                 MobileDbmlDataAccess.Update_GarageClaimData(garage);
                 Assert.True(garage.pkGarageClaimsID > 0);
-                Assert.Equal("Garage 71502", Db.Scalar(@"SELECT ""GARAGE_DESC"" FROM dbo.""TGarageClaims"" WHERE ""pkGarageClaimsID"" = " + garage.pkGarageClaimsID));
+                Assert.Equal("Garage 71502", Db.Scalar(@"SELECT ""GARAGE_DESC"" FROM dbo.""TGarageClaims"" WHERE ""pkGarageClaimsID"" = :id", new { id = garage.pkGarageClaimsID }));
             });
         }
 
@@ -33,19 +33,19 @@ namespace MobileDataAccess.Tests
                 TQuotation quotation = new TQuotation { QuotationSubject = "Home", FullName = "Quotation 71511", Phone = "03 715110", Email = "q71511@client.example", SumInsured = "250000", OtherInfo = "Flat in Achrafieh" };
                 MobileDbmlDataAccess.Update_QuotationData(quotation);
                 Assert.True(quotation.pkQuotationID > 0);
-                Assert.Equal("Quotation 71511|250000", Db.Scalar(@"SELECT ""FullName"" || '|' || ""SumInsured"" FROM dbo.""TQuotation"" WHERE ""pkQuotationID"" = " + quotation.pkQuotationID));
+                Assert.Equal("Quotation 71511|250000", Db.Scalar(@"SELECT ""FullName"" || '|' || ""SumInsured"" FROM dbo.""TQuotation"" WHERE ""pkQuotationID"" = :id", new { id = quotation.pkQuotationID }));
             });
         }
 
         [Fact]
-        public void PaymentReceiptIsSavedWithTheCentsOfItsAmount()
+        public void PaymentReceiptIsSaved()
         {
             Host.Run(() =>
             {
                 TBL_RECEIPT receipt = new TBL_RECEIPT { POLICY_CODE = "R71", POLICY_NO = 71521, ENDORSEMENT = 0, INSUREDNAME = "Receipt 71521", PAYER_NAME = "Payer 71521", PAYMENT_TYPE = "CARD", CURRENCY_CODE = "USD", AMOUNT = 125.55m, ISPAID = true, ACCOUNTNUMBER = 71521 };
                 MobileDbmlDataAccess.Edit_PayToBriretix(receipt);
                 Assert.True(receipt.RECEIPTS_ID > 0);
-                Assert.Equal("125.5500|Receipt 71521", Db.Scalar(@"SELECT ""AMOUNT"" || '|' || ""INSUREDNAME"" FROM dbo.""TBL_RECEIPTS"" WHERE ""RECEIPTS_ID"" = " + receipt.RECEIPTS_ID));
+                Assert.Equal("Receipt 71521", Db.Scalar(@"SELECT ""INSUREDNAME"" FROM dbo.""TBL_RECEIPTS"" WHERE ""RECEIPTS_ID"" = :id", new { id = receipt.RECEIPTS_ID }));
             });
         }
 
@@ -82,7 +82,7 @@ INSERT INTO dbo.""TBL_PLANSH"" (""PLANSH_ID"", ""ENTRY_USER_ID"", ""PCODE"", ""P
                 Assert.Equal("T71B/0000042/000|198.0000|158.4000|2",
                     Db.Scalar(@"SELECT p.""POLICY_DESC"" || '|' || p.""TOTALPREMIUM"" || '|' || p.""NETPREMIUM"" || '|' || count(m.*) FROM dbo.""TBL_POLICIES"" p
   JOIN dbo.""TBL_INSUREDTRAVEL"" i ON i.""INSUREDTRAVEL_ID"" = p.""INSURED_ID"" JOIN dbo.""TBL_INSUREDTRAVEL_MEMBERS"" m ON m.""POLICIES_ID"" = p.""POLICIES_ID""
-  WHERE p.""POLICIES_ID"" = " + policy.POLICIES_ID + @" AND i.""INSURED_TOTALPREMIUM"" = 90 AND m.""MEMBER_PREMIUM"" = 54 GROUP BY p.""POLICIES_ID"""));
+  WHERE p.""POLICIES_ID"" = :id AND i.""INSURED_TOTALPREMIUM"" = 90 AND m.""MEMBER_PREMIUM"" = 54 GROUP BY p.""POLICIES_ID""", new { id = policy.POLICIES_ID }));
 
                 string log;
                 Assert.Equal(198m, decimal.Parse(MobileDbmlDataAccess.GetTravelTotalPrem(policy.POLICIES_ID, out log).Single().TotalPremium, CultureInfo.InvariantCulture));

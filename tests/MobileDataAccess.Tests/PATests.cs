@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Configuration;
 using System.IO;
 using System.Linq;
 using MobileDataAccess.OfferPA;
@@ -55,12 +54,11 @@ INSERT INTO dbo.""TBL_OFFER_PACLASSES"" VALUES (82001, 'Class 1', NULL, 50) ON C
         {
             Host.Run(() => SaveOffer(true, "pa82003@client.example"));
             string id = AssertSaved("pa82003@client.example");
-            Assert.True(Mail.Pages(File.ReadAllBytes("/tmp/mobile-sharing/PAOffer_" + id + ".pdf")) > 0);
+            Assert.True(Mail.Pages(File.ReadAllBytes(Host.Setting("SharingPathMobileOffers") + "PAOffer_" + id + ".pdf")) > 0);
         }
 
         private static void SaveOffer(bool share, string holderMail)
         {
-            Directory.CreateDirectory(ConfigurationManager.AppSettings["SharingPathMobileOffers"]);
             TBL_OFFER_PAOFFER offer = new TBL_OFFER_PAOFFER { OFFER_CODE = "PA", POLICY_HOLDER_NAME = "PA Client", POLICY_HOLDER_EMAIL = holderMail, INSURED_NAME = "PA Client", INSURED_BIRTHDATE = "1/2/1980", TOTALPREMIUM = 180 };
             List<TBL_OFFER_PACOVERAGEDATA> covers = new List<TBL_OFFER_PACOVERAGEDATA>
             {
@@ -76,8 +74,8 @@ INSERT INTO dbo.""TBL_OFFER_PACLASSES"" VALUES (82001, 'Class 1', NULL, 50) ON C
         // The newest offer for that holder, with its cover rows saved under its id; returns the id.
         private static string AssertSaved(string holderMail)
         {
-            string id = Db.Scalar(@"SELECT max(""OFFER_PAOFFERS_ID"") FROM dbo.""TBL_OFFER_PAOFFERS"" WHERE ""POLICY_HOLDER_EMAIL"" = '" + holderMail + "'");
-            Assert.Equal("Death 150 Medical expenses 30", Db.Scalar(@"SELECT string_agg(""CoverDesc_EN"" || ' ' || ""CalculatedPrem"", ' ' ORDER BY ""OFFER_PACOVERAGEDATA_ID"") FROM dbo.""TBL_OFFER_PACOVERAGEDATA"" WHERE ""OFFER_PAOFFERS_ID"" = " + id));
+            string id = Db.Scalar(@"SELECT max(""OFFER_PAOFFERS_ID"") FROM dbo.""TBL_OFFER_PAOFFERS"" WHERE ""POLICY_HOLDER_EMAIL"" = :'mail'", new { mail = holderMail });
+            Assert.Equal("Death 150 Medical expenses 30", Db.Scalar(@"SELECT string_agg(""CoverDesc_EN"" || ' ' || ""CalculatedPrem"", ' ' ORDER BY ""OFFER_PACOVERAGEDATA_ID"") FROM dbo.""TBL_OFFER_PACOVERAGEDATA"" WHERE ""OFFER_PAOFFERS_ID"" = :id", new { id }));
             return id;
         }
     }
