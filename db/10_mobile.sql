@@ -1,4 +1,4 @@
--- MobileDbmlDataContext, jobs M1 M4-M7 M10-M19 M22 M23: tables and procedures (as functions, see CONVENTIONS.md).
+-- MobileDbmlDataContext, jobs M1 M4-M7 M10-M19 M22 M23: tables and procedures (as functions).
 CREATE DOMAIN dbo.tinyint AS smallint;
 
 -- M1 motor look-ups

@@ -1,5 +1,5 @@
 -- MobileDbmlDataContext, jobs M2 M3 M8 M9 M20 M21 M24: users and garages (logins, password reset), the medical and
--- marine offers with their report procedures (as functions, see CONVENTIONS.md). Look-up tables are 10_mobile.sql's.
+-- marine offers with their report procedures (as functions). Look-up tables are 10_mobile.sql's.
 
 -- M2 M3 M24 users and garages
 CREATE TABLE dbo."TBL_USER" (

@@ -641,8 +641,6 @@ namespace MobileDataAccess.OfferFire
             string strCCRecepient = "";
             string MailPass = ConfigurationManager.AppSettings["EmailPass"];
 
-            // Arguments are passed by position, so their order must follow SendMailMessage's
-            // parameter list.
             SendMailMessage(strFrom, strToRecepient, strBCC, strCCRecepient, strSubject, strBody, renderedBytes, MailPass, "Fire_Offer.pdf");
         }
 
