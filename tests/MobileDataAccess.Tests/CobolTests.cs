@@ -28,11 +28,10 @@ namespace MobileDataAccess.Tests
         {
             Db.Exec(@"INSERT INTO dbo.""TBL_COBOL_ACCOUNTING"" (""COBOL_ACCOUNTING_ID"", ""ACCOUNTNUMBER"", ""CURRENCY"",
   ""ACCOUNTINGDATE"", ""REFERENCETYPE"", ""REFERENCENUMBER"", ""DESCRIPTION"", ""DEBIT-CREDIT"", ""AMOUNTINCURRENCY"", ""POLICY_CODE"", ""POLICY_NO"", ""ENDORSEMENT"")
-VALUES (:account * 10 + 1, :'account', 'USD', '5/1/2024', 'INV', 1, 'Premium', 'D', 100, 'MO', 7, 0), (:account * 10 + 2, :'account', 'USD', '6/1/2024', 'PAY', 2, 'Payment', 'C', 40, NULL, NULL, NULL),
-  (:account * 10 + 3, :'account', 'USD', '5/12/2023', 'INV', 3, 'Old premium', 'D', 10, 'MO', 6, 0) ON CONFLICT DO NOTHING;
-INSERT INTO dbo.""TBL_COBOL_ACCOUNTING"" (""COBOL_ACCOUNTING_ID"", ""ACCOUNTNUMBER"", ""CURRENCY"",
-  ""ACCOUNTINGDATE"", ""REFERENCETYPE"", ""REFERENCENUMBER"", ""DESCRIPTION"", ""DEBIT-CREDIT"", ""AMOUNTINCURRENCY"", ""POLICY_CODE"", ""POLICY_NO"", ""ENDORSEMENT"")
-SELECT :account * 10 + 4, :'account', 'LBP', '7/1/2024', 'INV', 4, 'Premium', 'D', 5000, 'FI', 8, 0 WHERE :lbp ON CONFLICT DO NOTHING;",
+SELECT * FROM (VALUES (:account * 10 + 1, :'account', 'USD', '5/1/2024', 'INV', 1, 'Premium', 'D', 100, 'MO', 7, 0), (:account * 10 + 2, :'account', 'USD', '6/1/2024', 'PAY', 2, 'Payment', 'C', 40, NULL, NULL, NULL),
+  (:account * 10 + 3, :'account', 'USD', '5/12/2023', 'INV', 3, 'Old premium', 'D', 10, 'MO', 6, 0),
+  (:account * 10 + 4, :'account', 'LBP', '7/1/2024', 'INV', 4, 'Premium', 'D', 5000, 'FI', 8, 0)) line WHERE line.column3 = 'USD' OR :lbp
+ON CONFLICT DO NOTHING;",
                 new { account = 84000 + n, lbp });
         }
 
