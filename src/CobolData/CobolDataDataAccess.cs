@@ -628,9 +628,9 @@ namespace MobileDataAccess.CobolData
 
             System.Net.Mail.SmtpClient smtpClient = new System.Net.Mail.SmtpClient("mail.insurer.example");
             smtpClient.Port = 25;
-            System.Net.NetworkCredential smtpusercredential = new System.Net.NetworkCredential("reports@insurer.example", "<SMTP_PASSWORD>");
+            System.Net.NetworkCredential smtpusercredential = new System.Net.NetworkCredential("reports@insurer.example", MailPass);
             smtpClient.Credentials = smtpusercredential;
-            smtpClient.EnableSsl = false;
+            smtpClient.EnableSsl = true;
 
             smtpClient.Send(message);
         }
