@@ -151,7 +151,7 @@ namespace MobileDataAccess
                 string tmpEncode = o_C.Encrypt(Result.PASSWORD, Key);
                 string tmpDecode = o_C.Encrypt(Password, Key);
 
-                if (Result.PASSWORD.Trim().ToUpper() == Password.Trim().ToUpper())
+                if (Result.PASSWORD.Equals(Password, StringComparison.Ordinal))
                 {
                     return Result;
                 }

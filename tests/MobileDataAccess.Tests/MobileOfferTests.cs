@@ -186,7 +186,8 @@ namespace MobileDataAccess.Tests
             Host.Run(() =>
             {
                 string log;
-                Assert.Equal(8003, MobileDbmlDataAccess.VerifyGarage("m3garage", " garage-8003 ", out log).GARAGE_ID);
+                Assert.Equal(8003, MobileDbmlDataAccess.VerifyGarage("m3garage", "Garage-8003", out log).GARAGE_ID);
+                Assert.Null(MobileDbmlDataAccess.VerifyGarage("m3garage", " garage-8003 ", out log));
                 Assert.Null(MobileDbmlDataAccess.VerifyGarage("m3garage", "Wrong-8003", out log));
                 Assert.Null(MobileDbmlDataAccess.VerifyGarage("nobody-8003", "Garage-8003", out log));
                 Assert.Equal("Garage 8003", MobileDbmlDataAccess.GetGarageByUsername("m3garage", out log).GARAGE_DESC);
