@@ -470,7 +470,7 @@ namespace MobileDataAccess.OfferPA
             SmtpClient client = new SmtpClient("mail.harborline.example")
             {
                 Port = 25,  // for outgoing emails it is generally 25       
-                Credentials = new System.Net.NetworkCredential("life.online@harborline.example", "YOUR_SMTP_PASSWORD"),
+                Credentials = new System.Net.NetworkCredential("life.online@harborline.example", MailPass),
                 EnableSsl = true
 
             };
