@@ -1,5 +1,5 @@
 # Stands in for the mail servers the code sends to (mail.insurer.example, mail.briretix.example,
-# mail.harborline.example): SMTP on 127.0.0.1:25 offering STARTTLS with the given certificate, accepting any AUTH,
+# mail.harborline.example): SMTP on 127.0.0.1:25 requiring STARTTLS with the given certificate, accepting any AUTH,
 # saving every message into the Maildir $MAILDIR. Started by services.sh with Debian's /usr/bin/python3:
 #   sink.py CERT KEY
 import asyncio, mailbox, os, ssl, sys
@@ -21,7 +21,7 @@ class Sink(Mailbox):
 handler = Sink(os.environ.get("MAILDIR", "/tmp/mobile-maildir"))
 loop = asyncio.new_event_loop()
 loop.run_until_complete(loop.create_server(
-    lambda: SMTP(handler, tls_context=tls, require_starttls=False, auth_require_tls=False,
+    lambda: SMTP(handler, tls_context=tls, require_starttls=True, auth_require_tls=False,
                  authenticator=lambda *args: AuthResult(success=True), loop=loop),
     "127.0.0.1", 25))
 loop.run_forever()

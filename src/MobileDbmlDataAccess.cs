@@ -1462,8 +1462,8 @@ namespace MobileDataAccess
             SmtpClient smtpClient = new SmtpClient("mail.insurer.example");
 
             smtpClient.Port = 25;
-            smtpClient.Credentials = new System.Net.NetworkCredential("mailer@insurer.example", "<SMTP_PASSWORD>");
-            smtpClient.EnableSsl = false;
+            smtpClient.Credentials = new System.Net.NetworkCredential("mailer@insurer.example", MailPass);
+            smtpClient.EnableSsl = true;
 
             smtpClient.Send(mailMessage);
         }
@@ -2007,7 +2007,7 @@ namespace MobileDataAccess
 
             smtpClient.Port = 25;
             smtpClient.Credentials = new System.Net.NetworkCredential(from, "<NOREPLY_SMTP_PASSWORD>");
-            smtpClient.EnableSsl = false;
+            smtpClient.EnableSsl = true;
 
             smtpClient.Send(mailMessage);
         }

@@ -684,8 +684,8 @@ namespace MobileDataAccess.OfferFire
             message.Priority = MailPriority.Normal;
             SmtpClient smtp = new SmtpClient("mail.briretix.example");
             smtp.Port = 25;
-            smtp.Credentials = new NetworkCredential("life.online@briretix.example", "SMTP_PASSWORD_PLACEHOLDER");
-            smtp.EnableSsl = false;
+            smtp.Credentials = new NetworkCredential("life.online@briretix.example", MailPass);
+            smtp.EnableSsl = true;
             // Send blocks until the server accepts the message and throws on failure; the caller
             // does not catch it.
             smtp.Send(message);
