@@ -118,7 +118,7 @@ CREATE TABLE dbo."TBL_FIRECOVERS_SUB_CATEGORIES_DATA" (
   "SUB_CATEGORY_DESC_EN" text, "SUB_CATEGORY_DESC_AR" text, "DEFAULT_AMOUNT" bigint,
   "OFFER_LM7OFFERDATA_ID" integer, "FTS" text);
 
--- Start-up look-ups (F1): all rows
+-- Start-up look-ups: all rows
 CREATE FUNCTION dbo."proc_Get_AllWCClasseRate"() RETURNS SETOF dbo."TBL_OFFER_WCClASSESRATE" LANGUAGE sql
 AS $$ SELECT * FROM dbo."TBL_OFFER_WCClASSESRATE" ORDER BY 1 $$;
 CREATE FUNCTION dbo."proc_Get_AllArchitectDebris"() RETURNS SETOF dbo."TBL_OFFER_ARCHITECTDEBRIS" LANGUAGE sql
@@ -138,7 +138,7 @@ AS $$ SELECT * FROM dbo."TBL_FIRECOVERS_SUB_CATEGORIES" ORDER BY 1 $$;
 CREATE FUNCTION dbo."proc_Get_AllWorkerMinPremium"() RETURNS SETOF dbo."TBL_OFFER_WORKMENMINPREM" LANGUAGE sql
 AS $$ SELECT * FROM dbo."TBL_OFFER_WORKMENMINPREM" ORDER BY 1 $$;
 
--- Look-ups for one insurance class (F2)
+-- Look-ups for one insurance class
 CREATE FUNCTION dbo."proc_Get_AllClausesByClasseID"("OFFER_INSURANCECLASSES_ID" integer)
 RETURNS TABLE("OFFER_FIRECLAUSES_ID" integer, "ClauseDesc_EN" text, "ClauseDesc_FR" text, "ClauseDesc_AR" text) LANGUAGE sql
 AS $$ SELECT c."OFFER_FIRECLAUSES_ID", c."ClauseDesc_EN", c."ClauseDesc_FR", c."ClauseDesc_AR" FROM dbo."TBL_OFFER_FIRECLAUSES" c
@@ -156,7 +156,7 @@ AS $$ SELECT d."OFFER_LM7COVERPREMIUMDESC_ID", d."OfferCode", d."OFFER_LM7OFFERD
              d."TotalUS", d."Rate", d."Premium"
       FROM dbo."TBL_OFFER_LM7COVERPREMIUMDESC" d WHERE d."OFFER_INSURANCECLASSES_ID" = $1 ORDER BY 1 $$;
 
--- Insert procedures of a fire offer (F3, F4): each sets its INOUT key from the new row
+-- Insert procedures of a fire offer: each sets its INOUT key from the new row
 CREATE FUNCTION dbo."proc_TBL_OFFER_LM7OFFERDATAInsert"(INOUT "OFFER_LM7OFFERDATA_ID" integer, "OfferCode" text,
   "InsuredName" text, "InsuredAddress" text, "FirstMobile" text, "SecondMobile" text, "InsuredMail" text, "SubjectDesc" text,
   "OFFER_INSURANCECLASSES_ID" integer, "BrokerCode" bigint, "AgentCode" bigint, "OfferDate" text, "OfferPeriod" text,

@@ -40,7 +40,7 @@ CREATE TABLE dbo."TBL_OFFER_PACOVERAGEDATA" (
   "OFFER_PACOVERS_ID" integer, "RelatedCover" integer, "CoverRelatedCover" integer, "AdditionalSumInsured" boolean,
   "IsChecked" boolean, "Rate" numeric(18,4));
 
--- Start-up look-ups (P1): all rows
+-- Start-up look-ups: all rows
 CREATE FUNCTION dbo."PROC_TBL_WORKERSNATIONALITYLOADALL"() RETURNS SETOF dbo."TBL_WORKERSNATIONALITY" LANGUAGE sql
 AS $$ SELECT * FROM dbo."TBL_WORKERSNATIONALITY" ORDER BY 1 $$;
 CREATE FUNCTION dbo."PROC_TBL_PAOCCUPATIONSLOADALL"() RETURNS SETOF dbo."TBL_PAOCCUPATIONS" LANGUAGE sql
@@ -54,7 +54,7 @@ AS $$ SELECT * FROM dbo."TBL_OFFER_PATARIF" ORDER BY 1 $$;
 CREATE FUNCTION dbo."Proc_Get_AllPAClasses"() RETURNS SETOF dbo."TBL_OFFER_PACLASSES" LANGUAGE sql
 AS $$ SELECT * FROM dbo."TBL_OFFER_PACLASSES" ORDER BY 1 $$;
 
--- Insert procedures of a PA offer (P2, P3): each sets its INOUT key from the new row
+-- Insert procedures of a PA offer: each sets its INOUT key from the new row
 CREATE FUNCTION dbo."Proc_TBL_PAOffersInsert"(INOUT "OFFER_PAOFFERS_ID" integer, "OFFER_CODE" text, "OFFER_SERIAL" integer,
   "POLICY_HOLDER_TITLE" text, "POLICY_HOLDER_NAME" text, "POLICY_HOLDER_ADDRESS" text, "POLICY_HOLDER_TELEPHONE" text,
   "POLICY_HOLDER_GENDER" text, "POLICY_HOLDER_EMAIL" text, "POLICY_HOLDER_POBOX" text, "INSURED_NAME" text,

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace MobileDataAccess.Tests
 {
-    // Broker jobs (C1-C9); rows use ids, accounts and broker codes 84000-84999.
+    // Broker jobs; rows use ids, accounts and broker codes 84000-84999.
     public class CobolTests
     {
         // The host paths C:\inetpub\wwwroot\Mobile\... of the code are relative names under Mono on Linux: the statement

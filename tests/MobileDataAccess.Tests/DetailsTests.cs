@@ -11,7 +11,7 @@ using Xunit;
 
 namespace MobileDataAccess.Tests
 {
-    // Experts, hospitals, plans and products (X1-X4); rows use ids 85000-85999. The child rows sit in internal
+    // Experts, hospitals, plans and products; rows use ids 85000-85999. The child rows sit in internal
     // association members (sent on by the data contract), read here by reflection.
     public class DetailsTests
     {

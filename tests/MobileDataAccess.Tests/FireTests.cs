@@ -6,7 +6,7 @@ using Xunit;
 
 namespace MobileDataAccess.Tests
 {
-    // Fire jobs (F1-F4); rows use ids 81000-81999.
+    // Fire jobs; rows use ids 81000-81999.
     public class FireTests
     {
         [Fact]

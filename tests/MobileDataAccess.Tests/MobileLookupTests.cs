@@ -6,7 +6,7 @@ using Xunit;
 
 namespace MobileDataAccess.Tests
 {
-    // MobileDbmlDataAccess look-ups and calculators (M1 M4-M7 M10 M11 M13 M15 M16 M18 M19 M22); rows use ids 71000-71499.
+    // MobileDbmlDataAccess look-ups and calculators; rows use ids 71000-71499.
     public class MobileLookupTests
     {
         [Fact]

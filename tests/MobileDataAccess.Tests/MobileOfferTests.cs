@@ -7,7 +7,7 @@ using Xunit;
 
 namespace MobileDataAccess.Tests
 {
-    /// <summary>Jobs M2 M3 M8 M9 M20 M21 M24: logins, offers saved and mailed or shared, password reset. Ids 8000-8099.</summary>
+    /// <summary>Logins, offers saved and mailed or shared, password reset. Ids 8000-8099.</summary>
     public class MobileOfferTests
     {
         private static void AddUser(int id, string username, string password, string email)

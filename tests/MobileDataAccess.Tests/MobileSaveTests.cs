@@ -5,7 +5,7 @@ using Xunit;
 
 namespace MobileDataAccess.Tests
 {
-    // MobileDbmlDataAccess saves (M12 M14 M17 M23); rows use ids 71500-71999.
+    // MobileDbmlDataAccess saves; rows use ids 71500-71999.
     public class MobileSaveTests
     {
         [Fact]

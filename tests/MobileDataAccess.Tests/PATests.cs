@@ -6,7 +6,7 @@ using Xunit;
 
 namespace MobileDataAccess.Tests
 {
-    // Personal-accident jobs (P1-P3); rows use ids 82000-82999.
+    // Personal-accident jobs; rows use ids 82000-82999.
     public class PATests
     {
         [Fact]
