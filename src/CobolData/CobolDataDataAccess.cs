@@ -291,12 +291,12 @@ namespace MobileDataAccess.CobolData
                     </html>
                     ";
 
-                    string u_email = System.Configuration.ConfigurationManager.AppSettings["FromGARMERENEmail"];
-                    string m_from_email = UserEmail;
+                    string m_from_email = System.Configuration.ConfigurationManager.AppSettings["FromGARMERENEmail"];
+                    string m_to_email = UserEmail;
                     string m_cc_email = "";
                     string m_bcc_email = "";
                     string senderemailpassword = System.Configuration.ConfigurationManager.AppSettings["EmailPass"];
-                    SendMailMessage(u_email, m_from_email, m_bcc_email, m_cc_email, email_title, email_template, m_oByte, senderemailpassword, "StatementOfAccount.pdf");
+                    SendMailMessage(m_from_email, m_to_email, m_bcc_email, m_cc_email, email_title, email_template, m_oByte, senderemailpassword, "StatementOfAccount.pdf");
                 }
 
                 return oListPages;
@@ -408,12 +408,12 @@ namespace MobileDataAccess.CobolData
                     </html>
                     ";
 
-                    string u_email = System.Configuration.ConfigurationManager.AppSettings["FromGARMERENEmail"];
-                    string m_from_email = UserEmail;
+                    string m_from_email = System.Configuration.ConfigurationManager.AppSettings["FromGARMERENEmail"];
+                    string m_to_email = UserEmail;
                     string m_cc_email = "";
                     string m_bcc_email = "";
                     string senderemailpassword = System.Configuration.ConfigurationManager.AppSettings["EmailPass"];
-                    SendMailMessage(u_email, m_from_email, m_bcc_email, m_cc_email, email_title, email_template, renderedBytes, senderemailpassword, "ProductionReport.pdf");
+                    SendMailMessage(m_from_email, m_to_email, m_bcc_email, m_cc_email, email_title, email_template, renderedBytes, senderemailpassword, "ProductionReport.pdf");
                 }
 
                 return oListPages;
