@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # Starts what the jobs need on this machine: the offers' sharing folder, PostgreSQL with db/ loaded, the SQL Server
 # stand-in on 127.0.0.1:1433 and the mail sink on 127.0.0.1:25. Run as root from anywhere; safe to run again (db/ is
-# loaded anew each time).
+# loaded anew and the Maildir emptied each time).
 set -euo pipefail
 ROOT=$(cd "$(dirname "$0")" && pwd)
 MAILDIR=${MAILDIR:-/tmp/mobile-maildir}
@@ -75,6 +75,7 @@ EXT
   if [ -s "$d/sink.pid" ] && kill "$(cat "$d/sink.pid")" 2>/dev/null; then
     for _ in $(seq 50); do kill -0 "$(cat "$d/sink.pid")" 2>/dev/null || break; sleep 0.1; done
   fi
+  rm -rf "$MAILDIR"
   MAILDIR="$MAILDIR" setsid /usr/bin/python3 "$ROOT/mail/sink.py" "$d/mail.crt" "$d/mail.key" \
     </dev/null >>"$d/sink.log" 2>&1 &
   echo $! > "$d/sink.pid"
